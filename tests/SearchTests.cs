@@ -1,0 +1,61 @@
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ExampleAddin;
+using Xunit;
+using Xunit.v3;
+
+/// <summary>
+/// 插件 solnozo.addin：视图 "test" 显示 users.txt，查询按钮按名字过滤。
+/// 查询会删掉行，所以按声明的顺序运行。
+/// </summary>
+[TestMethodOrderer(typeof(UnorderedTestMethodOrderer))]
+public class SearchTests
+{
+    WorkBench workBench = WorkBenchSingleTon.WorkBench;
+    ExampleAddin.ToolBarButton search;
+    TextBox tbName;
+    DataTable data;
+
+    public SearchTests()
+    {
+        workBench.Show();
+        Application.DoEvents();
+        Control view = ((IViewContent)workBench.ActiveMdiChild).ViewControl;
+        tbName = (TextBox)view.Controls["tbName"];
+        data = (DataTable)((DataGridView)view.Controls["dataGridView1"]).DataSource;
+        search = workBench.list.Single(b => b.Text == "查询");
+    }
+
+    string[] Search(string text)
+    {
+        tbName.Text = text;
+        workBench.UpdateToolBarButtonSatus();
+        search.PerformClick();
+        workBench.UpdateToolBarButtonSatus();
+        return data.Rows.Cast<DataRow>().Select(r => (string)r["Name"]).ToArray();
+    }
+
+    [Fact]
+    public void ViewShowsTheUsersOfUsersTxt()
+    {
+        string[] lines = File.ReadAllLines(Path.Combine(Application.StartupPath, "users.txt"));
+        Assert.Equal(lines, data.Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)));
+    }
+
+    [Fact]
+    public void SearchKeepsOnlyRowsWhoseNameContainsTheText()
+    {
+        Assert.Equal(4, Search("").Length);
+        Assert.Equal(new[] { "O'Neil" }, Search("'"));
+    }
+
+    [Fact]
+    public void SearchTakesWildcardsLiterallyAndIsDisabledOnceNoUserIsLeft()
+    {
+        Assert.True(search.Enabled);
+        Assert.Empty(Search("%"));
+        Assert.False(search.Enabled);
+    }
+}
