@@ -8,7 +8,7 @@ using Xunit.v3;
 
 /// <summary>
 /// 插件 solnozo.addin：视图 "test" 显示 users.txt，查询按钮按名字过滤。
-/// 查询会删掉行，所以按声明的顺序运行。
+/// 查询只过滤显示的行，上一次的过滤会留下来，所以按声明的顺序运行。
 /// </summary>
 [TestMethodOrderer(typeof(UnorderedTestMethodOrderer))]
 public class SearchTests
@@ -16,6 +16,7 @@ public class SearchTests
     WorkBench workBench = WorkBenchSingleTon.WorkBench;
     ExampleAddin.ToolBarButton search;
     TextBox tbName;
+    DataGridView grid;
     DataTable data;
 
     public SearchTests()
@@ -24,7 +25,8 @@ public class SearchTests
         Application.DoEvents();
         Control view = ((IViewContent)workBench.ActiveMdiChild).ViewControl;
         tbName = (TextBox)view.Controls["tbName"];
-        data = (DataTable)((DataGridView)view.Controls["dataGridView1"]).DataSource;
+        grid = (DataGridView)view.Controls["dataGridView1"];
+        data = (DataTable)grid.DataSource;
         search = workBench.list.Single(b => b.Text == "查询");
     }
 
@@ -34,7 +36,7 @@ public class SearchTests
         workBench.UpdateToolBarButtonSatus();
         search.PerformClick();
         workBench.UpdateToolBarButtonSatus();
-        return data.Rows.Cast<DataRow>().Select(r => (string)r["Name"]).ToArray();
+        return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells["Name"].Value).ToArray();
     }
 
     [Fact]
@@ -49,13 +51,15 @@ public class SearchTests
     {
         Assert.Equal(4, Search("").Length);
         Assert.Equal(new[] { "O'Neil" }, Search("'"));
+        Assert.Equal(new[] { "Tom", "Tommy" }, Search("Tom"));
     }
 
     [Fact]
-    public void SearchTakesWildcardsLiterallyAndIsDisabledOnceNoUserIsLeft()
+    public void SearchTakesWildcardsLiterallyAndStaysEnabledWhenNothingMatches()
     {
         Assert.True(search.Enabled);
         Assert.Empty(Search("%"));
-        Assert.False(search.Enabled);
+        Assert.True(search.Enabled);
+        Assert.Equal(4, Search("").Length);
     }
 }

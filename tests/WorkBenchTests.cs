@@ -1,5 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Reflection.Emit;
 using System.Windows.Forms;
 using ExampleAddin;
 using Xunit;
@@ -21,6 +24,23 @@ public class WorkBenchTests
         Form child = Assert.Single(workBench.MdiChildren);
         Assert.Equal("test", child.Text);
         Assert.Equal(DockStyle.Fill, ((IViewContent)child).ViewControl.Dock);
+    }
+
+    [Fact]
+    public void SkipsTypesThatCannotBeCreated()
+    {
+        // 插件里的抽象类和没有公共无参构造函数的类不创建，窗口照常打开
+        string dir = Path.GetTempPath();
+        AssemblyBuilder asm = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("types.addin"), AssemblyBuilderAccess.Save, dir);
+        ModuleBuilder module = asm.DefineDynamicModule("types.addin", "types.addin.dll");
+        module.DefineType("Abstract", TypeAttributes.Public | TypeAttributes.Abstract).CreateType();
+        TypeBuilder noDefault = module.DefineType("NoPublicDefaultConstructor", TypeAttributes.Public);
+        noDefault.DefineDefaultConstructor(MethodAttributes.Private);
+        noDefault.CreateType();
+        asm.Save("types.addin.dll");
+        int buttons = workBench.list.Count;
+        typeof(WorkBench).GetMethod("LoadAddin", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(workBench, new object[] { Path.Combine(dir, "types.addin.dll") });
+        Assert.Equal(buttons, workBench.list.Count);
     }
 
     [Fact]

@@ -86,9 +86,9 @@ namespace ExampleAddin
 
             foreach (Type type in types)
             {
-                // Every type is instantiated by name, so an abstract type or one without a public
-                // parameterless constructor gives null and is skipped by both checks below.
-                object obj = asm.CreateInstance(type.ToString());
+                // Every type is instantiated by name; an abstract type or one without a public
+                // parameterless constructor is not created and gives null, so both checks below skip it.
+                object obj = type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null ? null : asm.CreateInstance(type.ToString());
 
                 // One object may be both a command and a view, in which case it gets a button and
                 // a window.

@@ -23,13 +23,11 @@ namespace ExampleAddin
 			string textcontent = userview.tbName.Text; //查询内容
 			DataTable data = (DataTable) userview.dataGridView1.DataSource;
 			//查询
-			string searchstring = "Name  not like '%"+EscapeLikeValue(textcontent)+"%'";
-			// Select returns the matching rows as an array first, so removing them from data.Rows
-			// below does not change the collection being enumerated.
-			DataRow [] noneCommonRows = data.Select(searchstring);
-			foreach(DataRow row in noneCommonRows){
-				data.Rows.Remove(row);
-			}
+			string searchstring = "Name  like '%"+EscapeLikeValue(textcontent)+"%'";
+			// 只过滤显示的行，表里的数据不删，下次查询仍能找到所有用户；
+			// 过滤时先解开表格，否则表格从没有行变为有行时会多出一个空的新行
+			userview.dataGridView1.DataSource = null;
+			data.DefaultView.RowFilter = searchstring;
 			// 显示
 			userview.dataGridView1.DataSource = data;
 		}
@@ -61,8 +59,9 @@ namespace ExampleAddin
 					Form panel = ((Form)WorkBenchSingleTon.WorkBench).ActiveMdiChild;
 					if(panel is IViewContent){
 						userControl control = (userControl)((IViewContent)panel).ViewControl;
-						// The command is enabled only when the grid holds more than one row.
-						return control.dataGridView1.Rows.Count>1;
+						// The command is enabled only when the user table holds at least one row, even
+						// if the last search showed none of them.
+						return ((DataTable)control.dataGridView1.DataSource).Rows.Count>0;
 					}
 				}
 				return false;
