@@ -29,7 +29,7 @@ public class WorkBenchTests
     [Fact]
     public void SkipsTypesThatCannotBeCreated()
     {
-        // 插件里的抽象类和没有公共无参构造函数的类不创建，窗口照常打开
+        // 插件里的抽象类和没有公共无参构造函数的类不创建，加载时跳过，不抛异常
         string dir = Path.GetTempPath();
         AssemblyBuilder asm = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("types.addin"), AssemblyBuilderAccess.Save, dir);
         ModuleBuilder module = asm.DefineDynamicModule("types.addin", "types.addin.dll");
