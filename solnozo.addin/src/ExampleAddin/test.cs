@@ -11,7 +11,7 @@ namespace ExampleAddin
 	{
 		public override void Run()
 		{
-			Form activeForm = ((Form) WorkBenchSingleTon.WorkBench).ActiveMdiChild;
+			Form activeForm = WorkBenchSingleTon.WorkBench.ActiveMdiChild;
 			if (activeForm is IViewContent){
 				Search((IViewContent) activeForm);
 			}
@@ -56,7 +56,7 @@ namespace ExampleAddin
 		{
 			get{
 				if(WorkBenchSingleTon.WorkBench!=null){
-					Form panel = ((Form)WorkBenchSingleTon.WorkBench).ActiveMdiChild;
+					Form panel = WorkBenchSingleTon.WorkBench.ActiveMdiChild;
 					if(panel is IViewContent){
 						userControl control = (userControl)((IViewContent)panel).ViewControl;
 						// The command is enabled only when the user table holds at least one row, even
