@@ -8,10 +8,10 @@ namespace solnozo.addin
 		/// <summary>
 		/// Arguments are taken in the order name, age, address, and age is kept as a string.
 		/// </summary>
-		public User(string name,string age,string add)
+		public User(string name,string age,string address)
 		{
 			Name = name;
-			Address = add;
+			Address = address;
 			Age = age;
 		}
 		public User()
